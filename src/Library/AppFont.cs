@@ -1,0 +1,38 @@
+using System;
+using System.Drawing.Text;
+using System.Drawing;
+
+namespace LoveLetterGenerator.Library
+{
+    public static class AppFont
+    {
+        private static PrivateFontCollection fonts;
+
+        static AppFont()
+        {
+            fonts = new PrivateFontCollection();
+        }
+        
+        public static FontFamily LoadFont(byte[] data)
+        {
+            unsafe
+            {
+                fixed (byte* pfont = data) {
+                    try {
+                        var ic = fonts.Families.Length;
+                        fonts.AddMemoryFont((IntPtr)pfont, data.Length);
+                        // Count grows only when the data adds a family not already in the
+                        // collection, so loading the same font again returns null.
+                        if (ic < fonts.Families.Length)
+                        {
+                            return fonts.Families[fonts.Families.Length - 1];
+                        }
+                    } catch {
+                    }
+                    // Null also covers any load failure, since exceptions are swallowed.
+                    return null;
+                }
+            }
+        }
+    }
+}
