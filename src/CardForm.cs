@@ -236,7 +236,7 @@ namespace LoveLetterGenerator
                 {
                     if (p.X < this.CardBackground.Location.X + CardBackground.Width)
                     {
-                        if (p.Y < this.RightBottomPoint.Location.Y + 10 && p.Y > 0)
+                        if (p.Y < this.RightBottomPoint.Location.Y - 10 && p.Y > 0)
                         {
                             this.RightTopPoint.Location = p;
                             this.RightBottomPoint.Location = new Point(p.X, this.RightBottomPoint.Location.Y);
@@ -263,7 +263,7 @@ namespace LoveLetterGenerator
                 {
                     if (p.X > this.CardBackground.Location.X)
                     {
-                        if(p.Y < this.RightBottomPoint.Location.Y + 10 && p.Y > 0)
+                        if(p.Y < this.RightBottomPoint.Location.Y - 10 && p.Y > 0)
                         {
                             this.LeftTopPoint.Location = p;
                             this.RightTopPoint.Location = new Point(this.RightTopPoint.Location.X, p.Y);
