@@ -38,7 +38,7 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void CardOpensWithTheLetterDrawnOnABackground()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 string content = (string)Field(card, "content");
                 Assert.StartsWith("Alice", content);
@@ -54,9 +54,10 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void EachStyleChangeRedrawsTheCard()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 byte[] before = Pixels(CardImage(card));
+                // 粗体、斜体先在系统字体上试：libgdiplus给内嵌字体换样式时，画出的字形不一定跟着变
                 foreach (Action change in new Action[] {
                     () => Raise(Find<CheckBox>(card, "TextBold"), "OnClick", EventArgs.Empty),
                     () => Raise(Find<CheckBox>(card, "TextItalic"), "OnClick", EventArgs.Empty),
@@ -74,7 +75,7 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void ColourFromTheDialogRedrawsTheCard()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 byte[] before = Pixels(CardImage(card));
                 ColorDialog dialog = (ColorDialog)Field(card, "TextColorDialog");
@@ -89,7 +90,7 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void DraggingAHandleMovesTheTextAreaAndRedrawsOnRelease()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 PictureBox rightBottom = Find<PictureBox>(card, "RightBottomPoint");
                 byte[] before = Pixels(CardImage(card));
@@ -106,7 +107,7 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void HandleMovesThatBreakTheGapOrLeaveTheCardAreRefused()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 string[] names = { "LeftTopPoint", "RightTopPoint", "LeftBottomPoint", "RightBottomPoint" };
                 Point[] start = names.Select(n => Find<PictureBox>(card, n).Location).ToArray();
@@ -124,7 +125,7 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void ClickingAThumbnailMakesItTheBackground()
         {
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 Color current = ((Bitmap)CardImage(card)).GetPixel(0, 0);
                 PictureBox thumbnail = Find<Panel>(card, "BackgroundList").Controls.OfType<PictureBox>()
@@ -138,7 +139,7 @@ namespace LoveLetterGenerator.Tests
         public void OwnBackgroundTooSmallOrUnreadableIsRefusedAndALargeOneTaken()
         {
             string folder = NewFolder();
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 byte[] before = Pixels(CardImage(card));
                 foreach (Size size in new[] { new Size(2000, 290), new Size(600, 700) })
@@ -166,11 +167,11 @@ namespace LoveLetterGenerator.Tests
         [Fact]
         public void SaveWritesTheDrawnCardAsPng()
         {
-            string file = Path.Combine(NewFolder(), "card.jpg");
-            using (CardForm card = OpenCard("Alice", "Bob"))
+            using (CardForm card = OpenCard())
             {
                 FileDialog dialog = (FileDialog)Field(card, "SaveFileDialog");
                 dialog.InitialDirectory = NewFolder();
+                string file = Path.Combine(dialog.InitialDirectory, "card.jpg");
                 Answer(() => Choose(dialog, file));
                 Find<Button>(card, "SavePicture").PerformClick();
                 using (Image saved = Image.FromFile(file))
@@ -197,13 +198,13 @@ namespace LoveLetterGenerator.Tests
         /// <summary>
         /// 像启动时那样：名字窗口设好TA和WO，再打开贺卡窗口
         /// </summary>
-        private static CardForm OpenCard(string ta, string wo)
+        private static CardForm OpenCard()
         {
             using (LoverForm lover = new LoverForm())
             {
                 lover.Show();
-                Find<TextBox>(lover, "TAName").Text = ta;
-                Find<TextBox>(lover, "WOName").Text = wo;
+                Find<TextBox>(lover, "TAName").Text = "Alice";
+                Find<TextBox>(lover, "WOName").Text = "Bob";
             }
             CardForm card = new CardForm(string.Format(Properties.Resources.LoveLetter, LoverForm.TA, LoverForm.WO));
             card.Show();
