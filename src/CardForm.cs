@@ -158,18 +158,27 @@ namespace LoveLetterGenerator
                 }
                 // The font is looked up by the combo text, so combo items and dictionary keys must
                 // match. Size items must parse as numbers.
-                Font f = new Font(fonts[TextFont.SelectedItem.ToString()], float.Parse(TextSize.SelectedItem.ToString()), style);
-                // Handle positions are in BackgroundContainer client coordinates. Subtracting
-                // AutoScrollPosition, which is zero or negative, turns them into image
-                // coordinates, and 5 px is inset on each side. With the top-left handle at (100,
-                // 50), scroll (0, -40) and the top-right at x = 400, the box starts at (105, 95)
-                // and is 290 px wide.
-                g.DrawString(content, f, new SolidBrush(TextColor.BackColor), new RectangleF(LeftTopPoint.Location.X + 5 - BackgroundContainer.AutoScrollPosition.X, LeftTopPoint.Location.Y + 5 - BackgroundContainer.AutoScrollPosition.Y, RightTopPoint.Location.X - LeftTopPoint.Location.X - 10, LeftBottomPoint.Location.Y - LeftTopPoint.Location.Y - 10));
+                using (Font f = new Font(fonts[TextFont.SelectedItem.ToString()], float.Parse(TextSize.SelectedItem.ToString()), style))
+                using (SolidBrush brush = new SolidBrush(TextColor.BackColor))
+                {
+                    // Handle positions are in BackgroundContainer client coordinates. Subtracting
+                    // AutoScrollPosition, which is zero or negative, turns them into image
+                    // coordinates, and 5 px is inset on each side. With the top-left handle at (100,
+                    // 50), scroll (0, -40) and the top-right at x = 400, the box starts at (105, 95)
+                    // and is 290 px wide.
+                    g.DrawString(content, f, brush, new RectangleF(LeftTopPoint.Location.X + 5 - BackgroundContainer.AutoScrollPosition.X, LeftTopPoint.Location.Y + 5 - BackgroundContainer.AutoScrollPosition.Y, RightTopPoint.Location.X - LeftTopPoint.Location.X - 10, LeftBottomPoint.Location.Y - LeftTopPoint.Location.Y - 10));
+                }
             }
 
             //调整最终背景图片的大小
+            Image previous = CardBackground.Image;
             CardBackground.Size = bp.Size;
             CardBackground.Image = bp;
+            // The card drawn before is no longer shown or saved, so its bitmap is released.
+            if (previous != null)
+            {
+                previous.Dispose();
+            }
         }
 
         /// <summary>
@@ -355,7 +364,9 @@ namespace LoveLetterGenerator
                     if (image.Height < 300 || image.Width < 300 || image.Width * image.Height < 480000)
                     {
                         MessageBox.Show("所选择的图片太小了,请选择长宽不低于300像素且整体面积不小于800X600的图片");
-                        // A rejected image leaves the current background in place.
+                        // A rejected image is released, which frees its file, and leaves the current
+                        // background in place.
+                        image.Dispose();
                         return;
                     }
                     cardBackgroundImage = image;

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Text;
 using System.Drawing;
+using System.Runtime.InteropServices;
 
 namespace LoveLetterGenerator.Library
 {
@@ -20,6 +21,9 @@ namespace LoveLetterGenerator.Library
                 fixed (byte* pfont = data) {
                     try {
                         var ic = fonts.Families.Length;
+                        // The collection reads the font from this memory for as long as it lives,
+                        // while fixed pins it only inside this block, so a handle keeps it pinned.
+                        GCHandle.Alloc(data, GCHandleType.Pinned);
                         fonts.AddMemoryFont((IntPtr)pfont, data.Length);
                         // Count grows only when the data adds a family not already in the
                         // collection, so loading the same font again returns null.
