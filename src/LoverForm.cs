@@ -36,7 +36,7 @@ namespace LoveLetterGenerator
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(LoverForm));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(LoverForm));
 			this.LabelTA = new Label();
 			this.LabelWo = new Label();
 			this.TAName = new TextBox();
@@ -66,14 +66,14 @@ namespace LoveLetterGenerator
 			this.TAName.Size = new Size(203, 21);
 			this.TAName.TabIndex = 2;
 			this.TAName.Text = "亲爱的公主";
-			this.TAName.TextChanged += new EventHandler(this.TAName_TextChanged);
+			this.TAName.TextChanged += new EventHandler(this.Names_TextChanged);
 
 			this.WOName.Location = new Point(73, 54);
 			this.WOName.Name = "WOName";
 			this.WOName.Size = new Size(203, 21);
 			this.WOName.TabIndex = 3;
 			this.WOName.Text = "爱你的王子";
-			this.WOName.TextChanged += new EventHandler(this.TAName_TextChanged);
+			this.WOName.TextChanged += new EventHandler(this.Names_TextChanged);
 
 			this.OK.DialogResult = DialogResult.Cancel;
 			this.OK.Location = new Point(201, 81);
@@ -103,7 +103,7 @@ namespace LoveLetterGenerator
 			base.Controls.Add(this.LabelWo);
 			base.Controls.Add(this.LabelTA);
 			base.FormBorderStyle = FormBorderStyle.FixedSingle;
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			base.Name = "LoverForm";
@@ -123,7 +123,7 @@ namespace LoveLetterGenerator
 		/// Both text boxes share this handler, so any edit refreshes TA and WO together; blank or
 		/// whitespace-only input falls back to the default forms.
 		/// </summary>
-		private void TAName_TextChanged(object sender, EventArgs e)
+		private void Names_TextChanged(object sender, EventArgs e)
 		{
 			LoverForm.TA = this.TAName.Text.Trim();
 			LoverForm.WO = this.WOName.Text.Trim();
