@@ -20,14 +20,14 @@ namespace LoveLetterGenerator.Library
             {
                 fixed (byte* pfont = data) {
                     try {
-                        var ic = fonts.Families.Length;
+                        var familyCount = fonts.Families.Length;
                         // The collection reads the font from this memory for as long as it lives,
                         // while fixed pins it only inside this block, so a handle keeps it pinned.
                         GCHandle.Alloc(data, GCHandleType.Pinned);
                         fonts.AddMemoryFont((IntPtr)pfont, data.Length);
                         // Count grows only when the data adds a family not already in the
                         // collection, so loading the same font again returns null.
-                        if (ic < fonts.Families.Length)
+                        if (familyCount < fonts.Families.Length)
                         {
                             return fonts.Families[fonts.Families.Length - 1];
                         }
